@@ -659,9 +659,9 @@ namespace ValraBex
                     existingBPs[bp.File + _TIAddin.decodeString("Mw..") + bp.FileLine] = true;
             // The lines 12, 14 and 19 are tied to the contents of the shipped sample files and
             // must move with them.
-            if (!existingBPs.ContainsKey(unityIdlPath + _TIAddin.decodeString("Myor"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityIdlPath, 12, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
-            if (!existingBPs.ContainsKey(unityCppPath + _TIAddin.decodeString("M yot"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityCppPath, 14, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
-            if (!existingBPs.ContainsKey(unityHPath + _TIAddin.decodeString("Myoy"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityHPath, 19, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
+            if (!existingBPs.ContainsKey(unityIdlPath + _TIAddin.decodeString("Myor"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityIdlPath, 12, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionTypeWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
+            if (!existingBPs.ContainsKey(unityCppPath + _TIAddin.decodeString("M yot"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityCppPath, 14, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionTypeWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
+            if (!existingBPs.ContainsKey(unityHPath + _TIAddin.decodeString("Myoy"))) _TIAddin.dte.Debugger.Breakpoints.Add("", unityHPath, 19, 1, "", dbgBreakpointConditionType.dbgBreakpointConditionTypeWhenTrue, "", "", 1, "", 0, dbgHitCountType.dbgHitCountTypeNone);
 
             // save user edits
             okClick(this, new System.EventArgs());
