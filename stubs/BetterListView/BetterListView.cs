@@ -16,6 +16,7 @@ namespace ComponentOwl.BetterListView
         private Image backgroundImage;
         private int backgroundImageOpacity = 255;
         private Control embeddedControl;
+        private BetterListViewLabelEditMode labelEditModeItems;
 
         public BetterListView()
         {
@@ -49,7 +50,8 @@ namespace ComponentOwl.BetterListView
 
         public BetterListViewLabelEditMode LabelEditModeItems
         {
-            set { LabelEdit = value == BetterListViewLabelEditMode.Text; }
+            get { return labelEditModeItems; }
+            set { labelEditModeItems = value; LabelEdit = value == BetterListViewLabelEditMode.Text; }
         }
 
         public BetterListViewLabelEditMode LabelEditModeSubItems { get; set; }
@@ -101,6 +103,22 @@ namespace ComponentOwl.BetterListView
         {
             if (ItemChecked != null)
                 ItemChecked(this, new BetterListViewItemCheckedEventArgs((BetterListViewItem) e.Item));
+        }
+
+        /// <summary>
+        /// A mouse press starts the text edit only on the first column.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            ListViewHitTestInfo hit = HitTest(e.Location);
+            LabelEdit = LabelEditModeItems == BetterListViewLabelEditMode.Text && (hit.SubItem == null || hit.Item.SubItems.IndexOf(hit.SubItem) == 0);
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            LabelEdit = LabelEditModeItems == BetterListViewLabelEditMode.Text;
+            base.OnMouseUp(e);
         }
 
         /// <summary>

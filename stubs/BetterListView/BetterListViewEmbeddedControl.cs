@@ -14,6 +14,20 @@ namespace ComponentOwl.BetterListView
 
     public class BetterListViewComboBoxEmbeddedControl : ComboBox, IBetterListViewEmbeddedControl
     {
+        /// <summary>
+        /// Enter commits the choice made with the keys.
+        /// </summary>
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return keyData == Keys.Enter || base.IsInputKey(keyData);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter)
+                OnSelectionChangeCommitted(EventArgs.Empty);
+        }
     }
 
     public class BetterListViewItemCheckedEventArgs : EventArgs
