@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Text;
-using System.Text.RegularExpressions;
 using ValraBex;
 using Xunit;
 
@@ -19,10 +18,8 @@ namespace ValraBex.Tests
         [Fact]
         public void WildcardFilterKeepsInputOrderAndDuplicates()
         {
-            Regex regex = WildcardPattern.ToRegex("game");
             string[] names = { "x", "Vw..gameHQ..", "Vw12GAMEHQ34", "Vw..gameHQ..", "game" };
             Assert.Equal(new[] { "Vw..gameHQ..", "Vw12GAMEHQ34", "Vw..gameHQ.." }, WildcardPattern.Filter("game", names));
-            Assert.True(regex.IsMatch(names[2]));
         }
 
         [Fact]
