@@ -122,13 +122,14 @@ namespace ComponentOwl.BetterListView
         }
 
         /// <summary>
-        /// Puts the new text in place, then reports the edit of sub-item 0.
+        /// Unless the edit was cancelled, puts the new text in place and reports the edit of sub-item 0.
         /// </summary>
         protected override void OnAfterLabelEdit(LabelEditEventArgs e)
         {
+            if (e.Label == null)
+                return;
             BetterListViewItem item = Items[e.Item];
-            if (e.Label != null)
-                item.Text = e.Label;
+            item.Text = e.Label;
             if (AfterLabelEdit != null)
                 AfterLabelEdit(this, new BetterListViewLabelEditEventArgs(item.SubItems[0]));
         }
