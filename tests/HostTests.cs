@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using ComponentOwl.BetterListView;
 using ValraBex;
