@@ -1,5 +1,6 @@
 // Stand-in for ComponentOwl's BetterListView control (a commercial control that no package
 // registry serves): a ListView in Details view with just the members ValraBex uses.
+using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
@@ -106,13 +107,16 @@ namespace ComponentOwl.BetterListView
         }
 
         /// <summary>
-        /// A mouse press starts the text edit only on the first column.
+        /// A mouse press starts the text edit only on the first column; a double-click off the
+        /// rows is reported as ListView reports one on a row.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             ListViewHitTestInfo hit = HitTest(e.Location);
             LabelEdit = LabelEditModeItems == BetterListViewLabelEditMode.Text && (hit.SubItem == null || hit.Item.SubItems.IndexOf(hit.SubItem) == 0);
             base.OnMouseDown(e);
+            if (e.Clicks == 2 && hit.Item == null)
+                OnDoubleClick(EventArgs.Empty);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -157,7 +161,8 @@ namespace ComponentOwl.BetterListView
 
         /// <summary>
         /// Shows the control over the sub-item's cell with the cell's text chosen; a committed
-        /// choice is written into the sub-item and reported through AfterLabelEdit.
+        /// choice is written into the sub-item and reported through AfterLabelEdit. The control
+        /// goes when it loses focus.
         /// </summary>
         private void ShowEmbeddedControl(BetterListViewSubItem subItem, Control control)
         {
@@ -172,6 +177,7 @@ namespace ComponentOwl.BetterListView
                 if (AfterLabelEdit != null)
                     AfterLabelEdit(this, new BetterListViewLabelEditEventArgs(subItem));
             };
+            control.LostFocus += delegate { Controls.Remove(control); };
             Controls.Add(control);
             control.Focus();
         }

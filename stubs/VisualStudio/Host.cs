@@ -31,8 +31,10 @@ namespace VisualStudio
             this.localeID = localeID;
             this.solution = solution;
             Text = "Visual Studio (stand-in) - " + (solution == "" ? "no solution" : solution);
-            Width = 640;
-            Height = 400;
+            // Maximized, as Visual Studio usually opens; the bounds fill the screen also where no
+            // window manager maximizes it.
+            Bounds = Screen.PrimaryScreen.WorkingArea;
+            WindowState = FormWindowState.Maximized;
             MainMenuStrip = menuBar;
             Controls.Add(menuBar);
             dte = HostProxy.Of<DTE2>(Dte);
