@@ -460,9 +460,9 @@ namespace ValraBex
 
                 if (subItem.Text == _TIAddin.decodeString("Ol1d Jycn") || subItem.Text == _TIAddin.decodeString("Pl 1ib ScnJw.."))
                 {
-                    ConditionForm cf = new ConditionForm(condition, delayedEditItem.Text);
-                    if (cf.ShowDialog(this) == DialogResult.OK)
-                        cf.populateCondition(condition);
+                    using (ConditionForm cf = new ConditionForm(condition, delayedEditItem.Text))
+                        if (cf.ShowDialog(this) == DialogResult.OK)
+                            cf.populateCondition(condition);
 
                     // The text is rebuilt from the condition even when the dialog is cancelled, so
                     // the cell always shows the real condition and never the menu entry that was
@@ -488,8 +488,8 @@ namespace ValraBex
         /// </summary>
         private void launchScripButtonClick(object sender, EventArgs e)
         {
-            LaunchScriptEditorForm launchScriptEditor = new LaunchScriptEditorForm();
-            launchScriptEditor.ShowDialog();
+            using (LaunchScriptEditorForm launchScriptEditor = new LaunchScriptEditorForm())
+                launchScriptEditor.ShowDialog();
         }
 
         /// <summary>
@@ -516,8 +516,8 @@ namespace ValraBex
         /// </summary>
         private void settingSolutionButtonClick(object sender, EventArgs e)
         {
-            SolutionSettingForm mgrForm = new SolutionSettingForm();
-            mgrForm.ShowDialog(this);
+            using (SolutionSettingForm mgrForm = new SolutionSettingForm())
+                mgrForm.ShowDialog(this);
 
             // update button text after the dialog
             dropdownButton.Text = _TIAddin.decodeString("GQ..") + _TIAddin.solutionButtonText;
