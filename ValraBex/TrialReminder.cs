@@ -46,7 +46,7 @@ namespace ValraBex
 
         private void TrialReminder_Paint(object sender, PaintEventArgs e)
         {
-            zz15ez.zz165z(sender, e);
+            BrandPainter.paintBrand(sender, e);
         }
         #endregion
 
