@@ -30,7 +30,7 @@ namespace ValraBex
     internal class WatchRequest
     {
         #region Fields
-        public uint processId                  = zz5bz.GetCurrentProcessId();
+        public uint processId                  = NativeMethods.GetCurrentProcessId();
         public List<ExecutableEntry> executables    = new List<ExecutableEntry>();
         public List<uint> processIds      = new List<uint>();
         #endregion

@@ -2,11 +2,12 @@ namespace ValraBex
 {
     using System.Diagnostics;
 
-    internal static class zz5bz
+    internal static class NativeMethods
     {
         #region Methods
         /// <summary>
-        /// The id of this process, read through Process so that it works on Mono too.
+        /// The id of this process, as Windows' GetCurrentProcessId gives it, read through Process
+        /// so that it works on Mono too.
         /// </summary>
         public static uint GetCurrentProcessId()
         {
