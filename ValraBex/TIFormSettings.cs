@@ -501,12 +501,12 @@ namespace ValraBex
             if (MessageBox.Show(_TIAddin.mainWindow, question, TIConstants.productName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 _TIAddin.FetchFromRegistry();
-                // Attach and extra options return to their defaults and their lists are emptied,
-                // then everything is written back at once.
-                _TIAddin.attachOptions = _TIAddin.defaultAttachOptions;
-                _TIAddin.extraOptions = _TIAddin.defaultExtraOptions;
-                _TIAddin.attachOptionList.Clear();
-                _TIAddin.extraOptionList.Clear();
+                // Both "suppress all" flags return to their defaults and both lists of suppressed
+                // errors are emptied, then everything is written back at once.
+                _TIAddin.suppressAllAttachErrors = _TIAddin.defaultSuppressAllAttachErrors;
+                _TIAddin.suppressAllAccessErrors = _TIAddin.defaultSuppressAllAccessErrors;
+                _TIAddin.suppressedAttachErrors.Clear();
+                _TIAddin.suppressedAccessErrors.Clear();
                 _TIAddin.WriteSettings();
             }
         }

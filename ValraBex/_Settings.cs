@@ -25,8 +25,8 @@ namespace ValraBex
     };
 
     /// <summary>
-    /// Global options plus the per-solution list. The two "suppress all" flags take their default
-    /// from zzc0z.zzc4z, and key starts empty, not null.
+    /// Global options plus the per-solution list. The two "suppress all" flags take their defaults
+    /// from _TIAddin, and key starts empty, not null.
     /// </summary>
     public class _Settings 
     {
@@ -36,12 +36,12 @@ namespace ValraBex
         public List<_SolutionAndSettings> solutions =
             new List<_SolutionAndSettings>();
 
-        public bool suppressAllAccessErrors = zzc0z.zzc4z;
+        public bool suppressAllAccessErrors = _TIAddin.defaultSuppressAllAccessErrors;
 
         public List<string> suppressedAccessErrors =
             new List<string>();
 
-        public bool suppressAllAttachErrors = zzc0z.zzc4z;
+        public bool suppressAllAttachErrors = _TIAddin.defaultSuppressAllAttachErrors;
 
         public List<string> suppressedAttachErrors =
             new List<string>();

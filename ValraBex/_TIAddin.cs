@@ -23,8 +23,8 @@ namespace ValraBex
         /// <summary>
         /// The "suppress all" flags are off until the user turns them on.
         /// </summary>
-        public const bool defaultAttachOptions = false;
-        public const bool defaultExtraOptions = false;
+        public const bool defaultSuppressAllAttachErrors = false;
+        public const bool defaultSuppressAllAccessErrors = false;
 
         const string registryKeyName = "Software\\ValraBex";
         const string commandName = "ValraBex";
@@ -113,24 +113,24 @@ namespace ValraBex
             set { settings.tutorialClicked = value; }
         }
 
-        public static bool attachOptions
+        public static bool suppressAllAttachErrors
         {
             get { return settings.suppressAllAttachErrors; }
             set { settings.suppressAllAttachErrors = value; }
         }
 
-        public static bool extraOptions
+        public static bool suppressAllAccessErrors
         {
             get { return settings.suppressAllAccessErrors; }
             set { settings.suppressAllAccessErrors = value; }
         }
 
-        public static List<string> attachOptionList
+        public static List<string> suppressedAttachErrors
         {
             get { return settings.suppressedAttachErrors; }
         }
 
-        public static List<string> extraOptionList
+        public static List<string> suppressedAccessErrors
         {
             get { return settings.suppressedAccessErrors; }
         }

@@ -1,14 +1,11 @@
 namespace ValraBex
 {
     /// <summary>
-    /// The name the 001 files use for the add-in's string method and the "suppress all" default.
+    /// The name that LicenseKeyValidator, TrialReminder, WildcardPattern and WatchRequest use for
+    /// the add-in's string method.
     /// </summary>
     internal static class zzc0z
     {
-        #region Fields
-        public const bool zzc4z = _TIAddin.defaultAttachOptions;
-        #endregion
-
         #region Methods
         public static string zz1af4zz(string s)
         {

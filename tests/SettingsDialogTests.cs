@@ -156,10 +156,10 @@ namespace ValraBex.Tests
         public void ReenablingMessagesResetsTheFlagsAndEmptiesTheLists()
         {
             _TIAddin.FetchFromRegistry();
-            _TIAddin.attachOptions = true;
-            _TIAddin.extraOptions = true;
-            _TIAddin.attachOptionList.Add("attach error");
-            _TIAddin.extraOptionList.Add("access error");
+            _TIAddin.suppressAllAttachErrors = true;
+            _TIAddin.suppressAllAccessErrors = true;
+            _TIAddin.suppressedAttachErrors.Add("attach error");
+            _TIAddin.suppressedAccessErrors.Add("access error");
             _TIAddin.WriteSettings();
 
             using (TIFormSettings form = Open(TIConstants.noSolutionName))
@@ -167,10 +167,10 @@ namespace ValraBex.Tests
                     () => Field<Button>(form, "scriptGuidButton").PerformClick()));
 
             _TIAddin.FetchFromRegistry();
-            Assert.False(_TIAddin.attachOptions);
-            Assert.False(_TIAddin.extraOptions);
-            Assert.Empty(_TIAddin.attachOptionList);
-            Assert.Empty(_TIAddin.extraOptionList);
+            Assert.False(_TIAddin.suppressAllAttachErrors);
+            Assert.False(_TIAddin.suppressAllAccessErrors);
+            Assert.Empty(_TIAddin.suppressedAttachErrors);
+            Assert.Empty(_TIAddin.suppressedAccessErrors);
         }
     }
 }
