@@ -69,10 +69,10 @@ namespace ValraBex
             flashTimer.Interval = 20;
             flashTimer.Tick += new EventHandler(flashTimer_Tick);
 
-            if (_TIAddin.commandForm == TIConstants.noSolutionName)
+            if (_TIAddin.currentSolution == TIConstants.noSolutionName)
                 Text = Text + _TIAddin.decodeString("GQ..") + TIConstants.noSolutionName;
             else
-                Text = Text + _TIAddin.decodeString("GSE.") + Path.GetFileName(_TIAddin.commandForm) + _TIAddin.decodeString("Ig..");
+                Text = Text + _TIAddin.decodeString("GSE.") + Path.GetFileName(_TIAddin.currentSolution) + _TIAddin.decodeString("Ig..");
 
             // fetch settings from registry and override with any present in the solution
             _TIAddin.FetchFromRegistry();
@@ -146,7 +146,7 @@ namespace ValraBex
 
             // The flash runs only until the help menu has been opened once. Opening it sets this
             // flag and writes it to the settings.
-            if (!_TIAddin.unsupportedSolutionSettingExist)
+            if (!_TIAddin.tutorialClicked)
             {
                 flashTimeBase = 0;
                 flashTimer.Start();
@@ -554,7 +554,7 @@ namespace ValraBex
             if (_TIAddin.valraBexSettings.Count > 1)
             {
                 foreach (KeyValuePair<string, _SolutionSettings> entry in _TIAddin.valraBexSettings)
-                    if (entry.Key != _TIAddin.commandForm && entry.Value.exes.Count > 0)
+                    if (entry.Key != _TIAddin.currentSolution && entry.Value.exes.Count > 0)
                         menuItems.Add(new MenuItem(entry.Key, new EventHandler(menuItemClick)));
             }
             // If no solution qualifies, a disabled entry is shown so the menu is never empty.
@@ -576,7 +576,7 @@ namespace ValraBex
         /// </summary>
         private void mgrShouldAttachButtonClick(object sender, EventArgs eventArgs)
         {
-            _TIAddin.unsupportedSolutionSettingExist = true;
+            _TIAddin.tutorialClicked = true;
             _TIAddin.WriteSettings();
             // Any value at or above the 6π limit in flashTimer_Tick ends the flash on its next
             // tick and restores the normal colour.

@@ -43,7 +43,7 @@ namespace ValraBex
         /// <summary>
         /// The path of the solution the settings dialog edits, or TIConstants.noSolutionName.
         /// </summary>
-        public static string commandForm = TIConstants.noSolutionName;
+        public static string currentSolution = TIConstants.noSolutionName;
 
         /// <summary>
         /// Everything the registry holds, as FetchFromRegistry last read it.
@@ -56,7 +56,7 @@ namespace ValraBex
         public static Dictionary<string, _SolutionSettings> valraBexSettings = new Dictionary<string, _SolutionSettings>();
 
         /// <summary>
-        /// The settings of commandForm, a new entry when none is saved yet.
+        /// The settings of currentSolution, a new entry when none is saved yet.
         /// </summary>
         public static _SolutionSettings ephemeralSolutionSettings = new _SolutionSettings();
 
@@ -69,7 +69,7 @@ namespace ValraBex
         }
 
         /// <summary>
-        /// Reads the settings from the registry and picks out those of commandForm.
+        /// Reads the settings from the registry and picks out those of currentSolution.
         /// </summary>
         public static void FetchFromRegistry()
         {
@@ -85,11 +85,11 @@ namespace ValraBex
             foreach (_SolutionAndSettings entry in settings.solutions)
                 valraBexSettings[entry.solution] = entry.settings;
 
-            if (!valraBexSettings.TryGetValue(commandForm, out ephemeralSolutionSettings))
+            if (!valraBexSettings.TryGetValue(currentSolution, out ephemeralSolutionSettings))
             {
                 ephemeralSolutionSettings = new _SolutionSettings();
-                valraBexSettings[commandForm] = ephemeralSolutionSettings;
-                settings.solutions.Add(new _SolutionAndSettings(commandForm, ephemeralSolutionSettings));
+                valraBexSettings[currentSolution] = ephemeralSolutionSettings;
+                settings.solutions.Add(new _SolutionAndSettings(currentSolution, ephemeralSolutionSettings));
             }
         }
 
@@ -107,7 +107,7 @@ namespace ValraBex
         /// <summary>
         /// Whether the user has opened the help menu once.
         /// </summary>
-        public static bool unsupportedSolutionSettingExist
+        public static bool tutorialClicked
         {
             get { return settings.tutorialClicked; }
             set { settings.tutorialClicked = value; }
@@ -260,7 +260,7 @@ namespace ValraBex
             if (!Handled)
                 return;
             string solution = dte.Solution.FullName;
-            commandForm = string.IsNullOrEmpty(solution) ? TIConstants.noSolutionName : solution;
+            currentSolution = string.IsNullOrEmpty(solution) ? TIConstants.noSolutionName : solution;
             using (TIFormSettings form = new TIFormSettings())
                 form.ShowDialog(mainWindow);
         }

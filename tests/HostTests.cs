@@ -26,7 +26,7 @@ namespace ValraBex.Tests
                 string title = null;
                 Assert.True(WhileOpen("TIFormSettings", form => title = form.Text, () => tools.DropDownItems[0].PerformClick()));
                 Assert.Contains("Game.sln", title);
-                Assert.Equal("/work/Game.sln", _TIAddin.commandForm);
+                Assert.Equal("/work/Game.sln", _TIAddin.currentSolution);
             }
         }
 

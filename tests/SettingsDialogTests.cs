@@ -13,7 +13,7 @@ namespace ValraBex.Tests
     {
         static TIFormSettings Open(string solution)
         {
-            _TIAddin.commandForm = solution;
+            _TIAddin.currentSolution = solution;
             TIFormSettings form = new TIFormSettings();
             form.Show();
             return form;
@@ -35,7 +35,7 @@ namespace ValraBex.Tests
                 Field<Button>(form, "okButton").PerformClick();
             }
 
-            _TIAddin.commandForm = "/a/A.sln";
+            _TIAddin.currentSolution = "/a/A.sln";
             _TIAddin.FetchFromRegistry();
             _ExeSettings exe = Assert.Single(_TIAddin.ephemeralSolutionSettings.exes);
             Assert.Equal("one.exe", exe.name);

@@ -18,7 +18,7 @@ namespace ValraBex.Tests
         protected SettingsTest()
         {
             Registry.CurrentUser.DeleteSubKeyTree("Software\\ValraBex", false);
-            _TIAddin.commandForm = TIConstants.noSolutionName;
+            _TIAddin.currentSolution = TIConstants.noSolutionName;
             _TIAddin.mainWindow = null;
         }
 
@@ -32,7 +32,7 @@ namespace ValraBex.Tests
         /// </summary>
         protected static void Store(string solution, params string[] names)
         {
-            _TIAddin.commandForm = solution;
+            _TIAddin.currentSolution = solution;
             _TIAddin.FetchFromRegistry();
             foreach (string name in names)
                 _TIAddin.ephemeralSolutionSettings.exes.Add(new _ExeSettings { name = name });
