@@ -38,12 +38,12 @@ namespace ValraBex
             this.addButton = new System.Windows.Forms.Button();
             this.deleteButton = new System.Windows.Forms.Button();
             this.okButton = new System.Windows.Forms.Button();
-            this.debuggerGuideButton = new System.Windows.Forms.Button();
-            this.scriptGuidButton = new System.Windows.Forms.Button();
+            this.launchScriptButton = new System.Windows.Forms.Button();
+            this.resetSettingsButton = new System.Windows.Forms.Button();
             this.solmeriaBrand = new System.Windows.Forms.PictureBox();
-            this.setupReadmeButton = new System.Windows.Forms.Button();
+            this.otherSolutionsButton = new System.Windows.Forms.Button();
             this.helpButton = new System.Windows.Forms.Button();
-            this.dropdownButton = new System.Windows.Forms.Button();
+            this.settingSolutionButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize) (this.exesListView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.solmeriaBrand)).BeginInit();
             this.SuspendLayout();
@@ -91,7 +91,7 @@ namespace ValraBex
             this.exesListView.ItemChecked += new ComponentOwl.BetterListView.BetterListViewItemCheckedEventHandler(this.exesListView_ItemChecked);
             this.exesListView.RequestEmbeddedControl += new ComponentOwl.BetterListView.BetterListViewRequestEmbeddedControlEventHandler(this.exesListView_RequestEmbeddedControl);
             this.exesListView.AfterLabelEdit += new ComponentOwl.BetterListView.BetterListViewLabelEditEventHandler(this.exesListView_AfterLabelEdit);
-            this.exesListView.DoubleClick += new System.EventHandler(this.reselectSelection);
+            this.exesListView.DoubleClick += new System.EventHandler(this.exesListView_DoubleClick);
             this.exesListView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.exesListView_KeyDown);
             // 
             // columnHeaderPattern
@@ -180,37 +180,37 @@ namespace ValraBex
             this.okButton.UseVisualStyleBackColor = true;
             this.okButton.Click += new System.EventHandler(this.okClick);
             // 
-            // debuggerGuideButton
+            // launchScriptButton
             // 
-            this.debuggerGuideButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.debuggerGuideButton.FlatAppearance.BorderSize = 0;
-            this.debuggerGuideButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.debuggerGuideButton.Image = global::ValraBex.Properties.Resources.script;
-            this.debuggerGuideButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.debuggerGuideButton.Location = new System.Drawing.Point(105, 283);
-            this.debuggerGuideButton.Name = _TIAddin.decodeString("Wltobm07b m1taGc.");
-            this.debuggerGuideButton.Size = new System.Drawing.Size(71, 30);
-            this.debuggerGuideButton.TabIndex = 5;
-            this.debuggerGuideButton.Text = _TIAddin.decodeString("Oh9b aG5tJycn");
-            this.debuggerGuideButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.debuggerGuideButton.UseVisualStyleBackColor = true;
-            this.debuggerGuideButton.Click += new System.EventHandler(this.launchScripButtonClick);
+            this.launchScriptButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.launchScriptButton.FlatAppearance.BorderSize = 0;
+            this.launchScriptButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.launchScriptButton.Image = global::ValraBex.Properties.Resources.script;
+            this.launchScriptButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.launchScriptButton.Location = new System.Drawing.Point(105, 283);
+            this.launchScriptButton.Name = _TIAddin.decodeString("Wltobm07b m1taGc.");
+            this.launchScriptButton.Size = new System.Drawing.Size(71, 30);
+            this.launchScriptButton.TabIndex = 5;
+            this.launchScriptButton.Text = _TIAddin.decodeString("Oh9b aG5tJycn");
+            this.launchScriptButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.launchScriptButton.UseVisualStyleBackColor = true;
+            this.launchScriptButton.Click += new System.EventHandler(this.launchScriptButtonClick);
             // 
-            // scriptGuidButton
+            // resetSettingsButton
             // 
-            this.scriptGuidButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.scriptGuidButton.FlatAppearance.BorderSize = 0;
-            this.scriptGuidButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.scriptGuidButton.Image = global::ValraBex.Properties.Resources.comment;
-            this.scriptGuidButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.scriptGuidButton.Location = new System.Drawing.Point(179, 283);
-            this.scriptGuidButton.Name = _TIAddin.decodeString("a15sX m1Mbml p a 15 sb F5d Rl5s bFpg Xmw7bm1taGc.");
-            this.scriptGuidButton.Size = new System.Drawing.Size(141, 30);
-            this.scriptGuidButton.TabIndex = 6;
-            this.scriptGuidButton.Text = _TIAddin.decodeString("S1 4 mXmdaW2VeGR9mXmxs WmBebC cnJw..");
-            this.scriptGuidButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.scriptGuidButton.UseVisualStyleBackColor = true;
-            this.scriptGuidButton.Click += new System.EventHandler(this.resetSettingsButtonClick);
+            this.resetSettingsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.resetSettingsButton.FlatAppearance.BorderSize = 0;
+            this.resetSettingsButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.resetSettingsButton.Image = global::ValraBex.Properties.Resources.comment;
+            this.resetSettingsButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.resetSettingsButton.Location = new System.Drawing.Point(179, 283);
+            this.resetSettingsButton.Name = _TIAddin.decodeString("a15sX m1Mbml p a 15 sb F5d Rl5s bFpg Xmw7bm1taGc.");
+            this.resetSettingsButton.Size = new System.Drawing.Size(141, 30);
+            this.resetSettingsButton.TabIndex = 6;
+            this.resetSettingsButton.Text = _TIAddin.decodeString("S1 4 mXmdaW2VeGR9mXmxs WmBebC cnJw..");
+            this.resetSettingsButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.resetSettingsButton.UseVisualStyleBackColor = true;
+            this.resetSettingsButton.Click += new System.EventHandler(this.resetSettingsButtonClick);
             // 
             // solmeriaBrand
             // 
@@ -223,22 +223,22 @@ namespace ValraBex
             this.solmeriaBrand.TabIndex = 16;
             this.solmeriaBrand.TabStop = false;
             // 
-            // setupReadmeButton
+            // otherSolutionsButton
             // 
-            this.setupReadmeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.setupReadmeButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.setupReadmeButton.FlatAppearance.BorderSize = 0;
-            this.setupReadmeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.setupReadmeButton.Image = global::ValraBex.Properties.Resources.page_copy;
-            this.setupReadmeButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.setupReadmeButton.Location = new System.Drawing.Point(721, 12);
-            this.setupReadmeButton.Name = _TIAddin.decodeString("XGhpcjt ubW1oZw..");
-            this.setupReadmeButton.Size = new System.Drawing.Size(167, 30);
-            this.setupReadmeButton.TabIndex = 3;
-            this.setupReadmeButton.Text = _TIAddin.decodeString("HzxoaXIZWmdobWFea xl s aGV ubWJoZyBsGWVibG0nJyc.");
-            this.setupReadmeButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.setupReadmeButton.UseVisualStyleBackColor = true;
-            this.setupReadmeButton.Click += new System.EventHandler(this.otherSolutionsButtonClick);
+            this.otherSolutionsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.otherSolutionsButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.otherSolutionsButton.FlatAppearance.BorderSize = 0;
+            this.otherSolutionsButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.otherSolutionsButton.Image = global::ValraBex.Properties.Resources.page_copy;
+            this.otherSolutionsButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.otherSolutionsButton.Location = new System.Drawing.Point(721, 12);
+            this.otherSolutionsButton.Name = _TIAddin.decodeString("XGhpcjt ubW1oZw..");
+            this.otherSolutionsButton.Size = new System.Drawing.Size(167, 30);
+            this.otherSolutionsButton.TabIndex = 3;
+            this.otherSolutionsButton.Text = _TIAddin.decodeString("HzxoaXIZWmdobWFea xl s aGV ubWJoZyBsGWVibG0nJyc.");
+            this.otherSolutionsButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.otherSolutionsButton.UseVisualStyleBackColor = true;
+            this.otherSolutionsButton.Click += new System.EventHandler(this.otherSolutionsButtonClick);
             // 
             // helpButton
             // 
@@ -254,29 +254,29 @@ namespace ValraBex
             this.helpButton.Text = _TIAddin.decodeString("H0 1ubWhrYlplJycn");
             this.helpButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.helpButton.UseVisualStyleBackColor = true;
-            this.helpButton.Click += new System.EventHandler(this.mgrShouldAttachButtonClick);
+            this.helpButton.Click += new System.EventHandler(this.helpButtonClick);
             // 
-            // dropdownButton
+            // settingSolutionButton
             // 
-            this.dropdownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.dropdownButton.AutoSize = true;
-            this.dropdownButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.dropdownButton.FlatAppearance.BorderSize = 0;
-            this.dropdownButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.dropdownButton.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.dropdownButton.Image = global::ValraBex.Properties.Resources.key;
-            this.dropdownButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.dropdownButton.Location = new System.Drawing.Point(410, 283);
-            this.dropdownButton.Name = _TIAddin.decodeString("Z WJ c XmdsXjtub W1oZw..");
-            this.dropdownButton.Padding = new System.Windows.Forms.Padding(0, 3, 0, 4);
-            this.dropdownButton.Size = new System.Drawing.Size(218, 30);
-            this.dropdownButton.TabIndex = 8;
-            this.dropdownButton.Text = _TIAddin.decodeString("G U1r YlplGWViXF5nbF4ZI VxlYlxkG W1 oGV 5nbV5rGW ViXF5nb F4ZZF5yIg..");
-            this.dropdownButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.dropdownButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.dropdownButton.UseMnemonic = false;
-            this.dropdownButton.UseVisualStyleBackColor = true;
-            this.dropdownButton.Click += new System.EventHandler(this.settingSolutionButtonClick);
+            this.settingSolutionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.settingSolutionButton.AutoSize = true;
+            this.settingSolutionButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.settingSolutionButton.FlatAppearance.BorderSize = 0;
+            this.settingSolutionButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.settingSolutionButton.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.settingSolutionButton.Image = global::ValraBex.Properties.Resources.key;
+            this.settingSolutionButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.settingSolutionButton.Location = new System.Drawing.Point(410, 283);
+            this.settingSolutionButton.Name = _TIAddin.decodeString("Z WJ c XmdsXjtub W1oZw..");
+            this.settingSolutionButton.Padding = new System.Windows.Forms.Padding(0, 3, 0, 4);
+            this.settingSolutionButton.Size = new System.Drawing.Size(218, 30);
+            this.settingSolutionButton.TabIndex = 8;
+            this.settingSolutionButton.Text = _TIAddin.decodeString("G U1r YlplGWViXF5nbF4ZI VxlYlxkG W1 oGV 5nbV5rGW ViXF5nb F4ZZF5yIg..");
+            this.settingSolutionButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.settingSolutionButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.settingSolutionButton.UseMnemonic = false;
+            this.settingSolutionButton.UseVisualStyleBackColor = true;
+            this.settingSolutionButton.Click += new System.EventHandler(this.settingSolutionButtonClick);
             // 
             // TIFormSettings
             // 
@@ -286,12 +286,12 @@ namespace ValraBex
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(911, 324);
-            this.Controls.Add(this.dropdownButton);
+            this.Controls.Add(this.settingSolutionButton);
             this.Controls.Add(this.helpButton);
-            this.Controls.Add(this.setupReadmeButton);
+            this.Controls.Add(this.otherSolutionsButton);
             this.Controls.Add(this.solmeriaBrand);
-            this.Controls.Add(this.scriptGuidButton);
-            this.Controls.Add(this.debuggerGuideButton);
+            this.Controls.Add(this.resetSettingsButton);
+            this.Controls.Add(this.launchScriptButton);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.deleteButton);
             this.Controls.Add(this.addButton);

@@ -42,12 +42,12 @@ namespace ValraBex
         private BetterListViewColumnHeader columnHeaderPattern;
         private BetterListViewColumnHeader columnHeaderDebugger;
         private BetterListViewColumnHeader columnHeaderChildDebugging;
-        private Button debuggerGuideButton;
-        private Button scriptGuidButton;
+        private Button launchScriptButton;
+        private Button resetSettingsButton;
         private PictureBox solmeriaBrand;
-        private Button setupReadmeButton;
+        private Button otherSolutionsButton;
         private Button helpButton;
-        private Button dropdownButton;
+        private Button settingSolutionButton;
 
         /// <summary>
         /// Settings dialog listing the executables the debugger attaches to.
@@ -77,7 +77,7 @@ namespace ValraBex
             // fetch settings from registry and override with any present in the solution
             _TIAddin.FetchFromRegistry();
             setForm(_TIAddin.ephemeralSolutionSettings);
-            dropdownButton.Text = _TIAddin.decodeString("GQ..") + _TIAddin.solutionButtonText;
+            settingSolutionButton.Text = _TIAddin.decodeString("GQ..") + _TIAddin.solutionButtonText;
         }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace ValraBex
             }
         }
 
-        private void reselectSelection(object sender, EventArgs e)
+        private void exesListView_DoubleClick(object sender, EventArgs e)
         {
             // A double-click that leaves nothing selected, such as one on empty space, adds a new
             // entry.
@@ -486,7 +486,7 @@ namespace ValraBex
         /// <summary>
         /// Shows the launch script editor.
         /// </summary>
-        private void launchScripButtonClick(object sender, EventArgs e)
+        private void launchScriptButtonClick(object sender, EventArgs e)
         {
             using (LaunchScriptEditorForm launchScriptEditor = new LaunchScriptEditorForm())
                 launchScriptEditor.ShowDialog();
@@ -520,7 +520,7 @@ namespace ValraBex
                 mgrForm.ShowDialog(this);
 
             // update button text after the dialog
-            dropdownButton.Text = _TIAddin.decodeString("GQ..") + _TIAddin.solutionButtonText;
+            settingSolutionButton.Text = _TIAddin.decodeString("GQ..") + _TIAddin.solutionButtonText;
         }
 
         /// <summary>
@@ -568,13 +568,13 @@ namespace ValraBex
             menuItems.Add(new MenuItem(_TIAddin.decodeString("PFpnXF5l")));
 
             ContextMenu menu = new ContextMenu(menuItems.ToArray());
-            menu.Show(setupReadmeButton, new Point(1, setupReadmeButton.Height - 1));
+            menu.Show(otherSolutionsButton, new Point(1, otherSolutionsButton.Height - 1));
         }
 
         /// <summary>
         /// Shows the help menu.
         /// </summary>
-        private void mgrShouldAttachButtonClick(object sender, EventArgs eventArgs)
+        private void helpButtonClick(object sender, EventArgs eventArgs)
         {
             _TIAddin.tutorialClicked = true;
             _TIAddin.WriteSettings();
@@ -593,7 +593,7 @@ namespace ValraBex
             menuItems.Add(new MenuItem(_TIAddin.decodeString("PF pn XF5l")));
 
             ContextMenu menu = new ContextMenu(menuItems.ToArray());
-            menu.Show(helpButton, new Point(1, setupReadmeButton.Height - 1));
+            menu.Show(helpButton, new Point(1, otherSolutionsButton.Height - 1));
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace ValraBex.Tests
             {
                 string text = null;
                 Assert.True(WhileOpen("LaunchScriptEditorForm", editor => text = Field<Label>(editor, "productLabel").Text,
-                    () => Field<Button>(form, "debuggerGuideButton").PerformClick()));
+                    () => Field<Button>(form, "launchScriptButton").PerformClick()));
                 Assert.Equal(TIConstants.productName + " " + typeof(_TIAddin).Assembly.GetName().Version, text);
             }
         }
@@ -164,7 +164,7 @@ namespace ValraBex.Tests
 
             using (TIFormSettings form = Open(TIConstants.noSolutionName))
                 Assert.True(WhileOpen("MessageBoxForm", Accept,
-                    () => Field<Button>(form, "scriptGuidButton").PerformClick()));
+                    () => Field<Button>(form, "resetSettingsButton").PerformClick()));
 
             _TIAddin.FetchFromRegistry();
             Assert.False(_TIAddin.suppressAllAttachErrors);
