@@ -25,14 +25,14 @@ namespace ValraBex
 
         private void InitializeComponent()
         {
-            var hiddenColGuidHdr = new BetterListViewColumnHeader();
-            var hiddenColDebuggerHdr = new BetterListViewColumnHeader();
+            var columnHeaderPattern = new BetterListViewColumnHeader();
+            var columnHeaderDebugger = new BetterListViewColumnHeader();
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TIFormSettings));
             this.exesListView = new ComponentOwl.BetterListView.BetterListView();
-            this.columnHeaderPattern = new ComponentOwl.BetterListView.BetterListViewColumnHeader();
-            this.columnHeaderDebugger = new ComponentOwl.BetterListView.BetterListViewColumnHeader();
             this.columnHeaderChildDebugging = new ComponentOwl.BetterListView.BetterListViewColumnHeader();
+            this.columnHeaderOnAttachAction = new ComponentOwl.BetterListView.BetterListViewColumnHeader();
+            this.columnHeaderCondition = new ComponentOwl.BetterListView.BetterListViewColumnHeader();
             this.cancelButton = new System.Windows.Forms.Button();
             this.addInEnabledCheckBox = new System.Windows.Forms.CheckBox();
             this.addButton = new System.Windows.Forms.Button();
@@ -47,17 +47,17 @@ namespace ValraBex
             ((System.ComponentModel.ISupportInitialize) (this.exesListView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.solmeriaBrand)).BeginInit();
             this.SuspendLayout();
-            hiddenColGuidHdr.MaximumWidth = 500;
-            hiddenColGuidHdr.MinimumWidth = 40;
-            hiddenColGuidHdr.Name = _TIAddin.decodeString("X2J lXmdaZl48aGVuZmdBXlpd Xms.");
-            hiddenColGuidHdr.Style = ComponentOwl.BetterListView.BetterListViewColumnHeaderStyle.Clickable;
-            hiddenColGuidHdr.Text = _TIAddin.decodeString("P2JlXmda Z l4 ZIWZyJ15xXiIZaG sZcGJl XVxaa10ZITwzVV9oZV1ea 1 UjJ15xXiI.");
-            hiddenColGuidHdr.Width = 240;
-            hiddenColDebuggerHdr.MaximumWidth = 300;
-            hiddenColDebuggerHdr.MinimumWidth = 85;
-            hiddenColDebuggerHdr.Name = _TIAddin.decodeString("XV 5bbmBgXms 8aGV uZm dBXlpdXms.");
-            hiddenColDebuggerHdr.Text = _TIAddin.decodeString("PV5b bmBgXms.");
-            hiddenColDebuggerHdr.Width = 85;
+            columnHeaderPattern.MaximumWidth = 500;
+            columnHeaderPattern.MinimumWidth = 40;
+            columnHeaderPattern.Name = _TIAddin.decodeString("X2J lXmdaZl48aGVuZmdBXlpd Xms.");
+            columnHeaderPattern.Style = ComponentOwl.BetterListView.BetterListViewColumnHeaderStyle.Clickable;
+            columnHeaderPattern.Text = _TIAddin.decodeString("P2JlXmda Z l4 ZIWZyJ15xXiIZaG sZcGJl XVxaa10ZITwzVV9oZV1ea 1 UjJ15xXiI.");
+            columnHeaderPattern.Width = 240;
+            columnHeaderDebugger.MaximumWidth = 300;
+            columnHeaderDebugger.MinimumWidth = 85;
+            columnHeaderDebugger.Name = _TIAddin.decodeString("XV 5bbmBgXms 8aGV uZm dBXlpdXms.");
+            columnHeaderDebugger.Text = _TIAddin.decodeString("PV5b bmBgXms.");
+            columnHeaderDebugger.Width = 85;
             // 
             // exesListView
             // 
@@ -69,11 +69,11 @@ namespace ValraBex
             this.exesListView.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.exesListView.CheckBoxes = ComponentOwl.BetterListView.BetterListViewCheckBoxes.TwoState;
             this.exesListView.Columns.AddRange(new BetterListViewColumnHeader[] {
-            hiddenColGuidHdr,
-            hiddenColDebuggerHdr,
-            this.columnHeaderPattern,
-            this.columnHeaderDebugger,
-            this.columnHeaderChildDebugging});
+            columnHeaderPattern,
+            columnHeaderDebugger,
+            this.columnHeaderChildDebugging,
+            this.columnHeaderOnAttachAction,
+            this.columnHeaderCondition});
             this.exesListView.HeaderStyle = ComponentOwl.BetterListView.BetterListViewHeaderStyle.Nonclickable;
             this.exesListView.HideSelectionMode = ComponentOwl.BetterListView.BetterListViewHideSelectionMode.Disable;
             this.exesListView.LabelEditActivation = ComponentOwl.BetterListView.BetterListViewLabelEditActivation.Immediate | ComponentOwl.BetterListView.BetterListViewLabelEditActivation.Keyboard;
@@ -94,24 +94,24 @@ namespace ValraBex
             this.exesListView.DoubleClick += new System.EventHandler(this.exesListView_DoubleClick);
             this.exesListView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.exesListView_KeyDown);
             // 
-            // columnHeaderPattern
-            // 
-            this.columnHeaderPattern.Name = _TIAddin.decodeString("XGFi Z V09XltuYGBiZ2A8a G Vu ZmdBXlpdXms.");
-            this.columnHeaderPattern.Text = _TIAddin.decodeString("Om1t WlxhGV ptGWlraFxeb GwZ bG1a a20ZcG FeZycnJw..");
-            this.columnHeaderPattern.Width = 200;
-            // 
-            // columnHeaderDebugger
-            // 
-            this.columnHeaderDebugger.Name = _TIAddin.decodeString("aGc6bW1 aXGE 8 aGVu ZmdBXlpdXms.");
-            this.columnHeaderDebugger.Text = _TIAddin.decodeString("Om0Z aW toX F5s bBlsbVprbQ..");
-            this.columnHeaderDebugger.Width = 100;
-            // 
             // columnHeaderChildDebugging
             // 
-            this.columnHeaderChildDebugging.MinimumWidth = 100;
-            this.columnHeaderChildDebugging.Name = _TIAddin.decodeString("X Gh n X WJtYmhnbD xoZ W5mZ0FeWl1eaw..");
-            this.columnHeaderChildDebugging.Text = _TIAddin.decodeString("PGhnXWJtYmhnbA..");
-            this.columnHeaderChildDebugging.Width = 130;
+            this.columnHeaderChildDebugging.Name = _TIAddin.decodeString("XGFi Z V09XltuYGBiZ2A8a G Vu ZmdBXlpdXms.");
+            this.columnHeaderChildDebugging.Text = _TIAddin.decodeString("Om1t WlxhGV ptGWlraFxeb GwZ bG1a a20ZcG FeZycnJw..");
+            this.columnHeaderChildDebugging.Width = 200;
+            // 
+            // columnHeaderOnAttachAction
+            // 
+            this.columnHeaderOnAttachAction.Name = _TIAddin.decodeString("aGc6bW1 aXGE 8 aGVu ZmdBXlpdXms.");
+            this.columnHeaderOnAttachAction.Text = _TIAddin.decodeString("Om0Z aW toX F5s bBlsbVprbQ..");
+            this.columnHeaderOnAttachAction.Width = 100;
+            // 
+            // columnHeaderCondition
+            // 
+            this.columnHeaderCondition.MinimumWidth = 100;
+            this.columnHeaderCondition.Name = _TIAddin.decodeString("X Gh n X WJtYmhnbD xoZ W5mZ0FeWl1eaw..");
+            this.columnHeaderCondition.Text = _TIAddin.decodeString("PGhnXWJtYmhnbA..");
+            this.columnHeaderCondition.Width = 130;
             // 
             // cancelButton
             // 

@@ -39,9 +39,9 @@ namespace ValraBex
         private Button addButton;
         private Button deleteButton;
         private Button okButton;
-        private BetterListViewColumnHeader columnHeaderPattern;
-        private BetterListViewColumnHeader columnHeaderDebugger;
         private BetterListViewColumnHeader columnHeaderChildDebugging;
+        private BetterListViewColumnHeader columnHeaderOnAttachAction;
+        private BetterListViewColumnHeader columnHeaderCondition;
         private Button launchScriptButton;
         private Button resetSettingsButton;
         private PictureBox solmeriaBrand;
