@@ -602,8 +602,7 @@ namespace ValraBex
         private void mgrAddMiniAttachMenuClick(object sender, EventArgs eventArgs)
         {
             string directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            string src_directory = directory + _TIAddin.decodeString("VW1u bWhrYlplJ2FtZmU.");
-            System.Diagnostics.Process.Start(src_directory);
+            System.Diagnostics.Process.Start(directory + _TIAddin.decodeString("VW1u bWhrYlplJ2FtZmU."));
         }
 
         /// <summary>
@@ -623,11 +622,11 @@ namespace ValraBex
             addInEnabledCheckBox.Checked = true;
 
             // have to add the exes one at a time because we need a NEW object for each _Condition
-            Dictionary<string, bool> existingProjects = new Dictionary<string, bool>();
+            Dictionary<string, bool> existingPatterns = new Dictionary<string, bool>();
             foreach (BetterListViewItem item in exesListView)
-                existingProjects[item.Text] = true;
+                existingPatterns[item.Text] = true;
             foreach (string builtInPattern in builtInPatterns)
-                if (!existingProjects.ContainsKey(builtInPattern))
+                if (!existingPatterns.ContainsKey(builtInPattern))
                 {
                     // A new _Condition is created per pattern because rows must not share the
                     // object held in their Tag.
@@ -640,15 +639,15 @@ namespace ValraBex
                         OnAttachAction.Continue, condition);
                 }
 
-            string nsDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            nsDirectory += _TIAddin.decodeString("V U 1ubWh r Y lplVQ..");
-            string unityIdlPath = nsDirectory + _TIAddin.decodeString("TW5 taGtiW mVGWmda YF5 dSW toYGtaZidcbA..");
-            string unityCppPath = nsDirectory + _TIAddin.decodeString("TW5taGtiWm VHWm1 ib14nXGlp");
-            string unityHPath = nsDirectory + _TIAddin.decodeString("TW5taG tiWmVMcGJtXGFeX SdcaWk.");
+            string sampleDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            sampleDirectory += _TIAddin.decodeString("V U 1ubWh r Y lplVQ..");
+            string unityIdlPath = sampleDirectory + _TIAddin.decodeString("TW5 taGtiW mVGWmda YF5 dSW toYGtaZidcbA..");
+            string unityCppPath = sampleDirectory + _TIAddin.decodeString("TW5taGtiWm VHWm1 ib14nXGlp");
+            string unityHPath = sampleDirectory + _TIAddin.decodeString("TW5taG tiWmVMcGJtXGFeX SdcaWk.");
 
-            _TIAddin.dte.ItemOperations.OpenFile(nsDirectory + _TIAddin.decodeString("TW5ta GtiWmVH W m 1ib14nXGlp"), _TIAddin.decodeString("dDAvLio6MCksJikv Pi4mKio9KiYxPjs 9 Jikp Oik8Mik-Ky8,OnY."));
-            _TIAddin.dte.ItemOperations.OpenFile(nsDirectory + _TIAddin.decodeString("TW5taGtiWmVMcG JtXGF e X SdcaWk."), _TIAddin.decodeString("dDAvLio6MC k sJikvPi4mK i o9K iYxPj s 9J i kpOik8Mik-Ky8,OnY."));
-            _TIAddin.dte.ItemOperations.OpenFile(nsDirectory + _TIAddin.decodeString("TW 5taGti WmVGWmdaYF5dSW to YG taZidcbA.."), _TIAddin.decodeString("dDAvLio6MCksJikvP i4mKio9 KiYxPj s9JikpOik8M ik-Ky8,OnY."));
+            _TIAddin.dte.ItemOperations.OpenFile(sampleDirectory + _TIAddin.decodeString("TW5ta GtiWmVH W m 1ib14nXGlp"), _TIAddin.decodeString("dDAvLio6MCksJikv Pi4mKio9KiYxPjs 9 Jikp Oik8Mik-Ky8,OnY."));
+            _TIAddin.dte.ItemOperations.OpenFile(sampleDirectory + _TIAddin.decodeString("TW5taGtiWmVMcG JtXGF e X SdcaWk."), _TIAddin.decodeString("dDAvLio6MC k sJikvPi4mK i o9K iYxPj s 9J i kpOik8Mik-Ky8,OnY."));
+            _TIAddin.dte.ItemOperations.OpenFile(sampleDirectory + _TIAddin.decodeString("TW 5taGti WmVGWmdaYF5dSW to YG taZidcbA.."), _TIAddin.decodeString("dDAvLio6MCksJikvP i4mKio9 KiYxPj s9JikpOik8M ik-Ky8,OnY."));
 
             // force breakpoints
             Dictionary<string, bool> existingBPs = new Dictionary<string, bool>();
@@ -684,8 +683,8 @@ namespace ValraBex
                 exesListView.Items.Remove(item);
 
             // find breakpoints to delete and remove them - assume we probably wrote them based on path and location
-            string nsDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            nsDirectory += _TIAddin.decodeString("VU 1u bWhrYlpl");
+            string sampleDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            sampleDirectory += _TIAddin.decodeString("VU 1u bWhrYlpl");
             List<Breakpoint> breakpointsToRemove = new List<Breakpoint>();
             if (_TIAddin.dte.Debugger.Breakpoints != null)
             {
@@ -693,7 +692,7 @@ namespace ValraBex
                 // removed, including ones the user set there, with folders compared without regard
                 // to case.
                 foreach (EnvDTE.Breakpoint bp in _TIAddin.dte.Debugger.Breakpoints)
-                    if (bp.File != null && bp.File != "" && Path.GetDirectoryName(bp.File).ToLowerInvariant() == nsDirectory.ToLowerInvariant())
+                    if (bp.File != null && bp.File != "" && Path.GetDirectoryName(bp.File).ToLowerInvariant() == sampleDirectory.ToLowerInvariant())
                         breakpointsToRemove.Add(bp);
                 // Breakpoints are deleted after the scan, not during it, so the Breakpoints
                 // collection is not changed while it is being enumerated.
